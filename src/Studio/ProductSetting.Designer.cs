@@ -1,0 +1,239 @@
+namespace SportHeaderUI.Menu.Studio
+{
+    partial class ProductSetting
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.btnGroupLessonSetting = new UltraControl.UltraMenu.MenuSubButton();
+            this.btnGoodsSetting = new UltraControl.UltraMenu.MenuSubButton();
+            this.btnPresentSetting = new UltraControl.UltraMenu.MenuSubButton();
+            this.btnPTLesson = new UltraControl.UltraMenu.MenuSubButton();
+            this.btnPTLessonPriceSetting = new UltraControl.UltraMenu.MenuSubButton();
+            this.gbSetting = new UltraControl.UltraGroupBox();
+            this.btnCheckInSet = new UltraControl.UltraMenu.MenuSubButton();
+            this.ultraGroupBox1 = new UltraControl.UltraGroupBox();
+            this.ultraGroupBox2 = new UltraControl.UltraGroupBox();
+            this.btnPeakTimeSetting = new UltraControl.UltraMenu.MenuSubButton();
+            this.btnCardSetting = new UltraControl.UltraMenu.MenuSubButton();
+            this.btnValueCardSetting = new UltraControl.UltraMenu.MenuSubButton();
+            this.lblGray = new System.Windows.Forms.Label();
+            this.gbSetting.SuspendLayout();
+            this.ultraGroupBox1.SuspendLayout();
+            this.ultraGroupBox2.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // btnGroupLessonSetting
+            // 
+            this.btnGroupLessonSetting.Font = new System.Drawing.Font("微软雅黑", 10F);
+            this.btnGroupLessonSetting.Location = new System.Drawing.Point(17, 70);
+            this.btnGroupLessonSetting.Name = "btnGroupLessonSetting";
+            this.btnGroupLessonSetting.OnlyIcon = false;
+            this.btnGroupLessonSetting.Size = new System.Drawing.Size(150, 40);
+            this.btnGroupLessonSetting.TabIndex = 15;
+            this.btnGroupLessonSetting.Text = "团体课程设定";
+            this.btnGroupLessonSetting.UseVisualStyleBackColor = true;
+            this.btnGroupLessonSetting.Click += new System.EventHandler(this.btnGroupLessonSetting_Click);
+            // 
+            // btnGoodsSetting
+            // 
+            this.btnGoodsSetting.Font = new System.Drawing.Font("微软雅黑", 10F);
+            this.btnGoodsSetting.Location = new System.Drawing.Point(17, 20);
+            this.btnGoodsSetting.Name = "btnGoodsSetting";
+            this.btnGoodsSetting.OnlyIcon = false;
+            this.btnGoodsSetting.Size = new System.Drawing.Size(150, 40);
+            this.btnGoodsSetting.TabIndex = 10;
+            this.btnGoodsSetting.Text = "商品信息管理";
+            this.btnGoodsSetting.UseVisualStyleBackColor = true;
+            this.btnGoodsSetting.Click += new System.EventHandler(this.btnGoodsSetting_Click);
+            // 
+            // btnPresentSetting
+            // 
+            this.btnPresentSetting.Font = new System.Drawing.Font("微软雅黑", 10F);
+            this.btnPresentSetting.Location = new System.Drawing.Point(173, 20);
+            this.btnPresentSetting.Name = "btnPresentSetting";
+            this.btnPresentSetting.OnlyIcon = false;
+            this.btnPresentSetting.Size = new System.Drawing.Size(179, 40);
+            this.btnPresentSetting.TabIndex = 11;
+            this.btnPresentSetting.Text = "礼品包设定";
+            this.btnPresentSetting.UseVisualStyleBackColor = true;
+            this.btnPresentSetting.Click += new System.EventHandler(this.btnPresentSetting_Click);
+            // 
+            // btnPTLesson
+            // 
+            this.btnPTLesson.Font = new System.Drawing.Font("微软雅黑", 10F);
+            this.btnPTLesson.Location = new System.Drawing.Point(17, 24);
+            this.btnPTLesson.Name = "btnPTLesson";
+            this.btnPTLesson.OnlyIcon = false;
+            this.btnPTLesson.Size = new System.Drawing.Size(150, 40);
+            this.btnPTLesson.TabIndex = 12;
+            this.btnPTLesson.Text = "私教课程设定";
+            this.btnPTLesson.UseVisualStyleBackColor = true;
+            this.btnPTLesson.Click += new System.EventHandler(this.btnPTLesson_Click);
+            // 
+            // btnPTLessonPriceSetting
+            // 
+            this.btnPTLessonPriceSetting.Font = new System.Drawing.Font("微软雅黑", 10F);
+            this.btnPTLessonPriceSetting.Location = new System.Drawing.Point(173, 24);
+            this.btnPTLessonPriceSetting.Name = "btnPTLessonPriceSetting";
+            this.btnPTLessonPriceSetting.OnlyIcon = false;
+            this.btnPTLessonPriceSetting.Size = new System.Drawing.Size(179, 40);
+            this.btnPTLessonPriceSetting.TabIndex = 13;
+            this.btnPTLessonPriceSetting.Text = "门店私教及价格设定";
+            this.btnPTLessonPriceSetting.UseVisualStyleBackColor = true;
+            this.btnPTLessonPriceSetting.Click += new System.EventHandler(this.btnPTLessonPriceSetting_Click);
+            // 
+            // gbSetting
+            // 
+            this.gbSetting.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.gbSetting.Controls.Add(this.btnCheckInSet);
+            this.gbSetting.Controls.Add(this.btnPresentSetting);
+            this.gbSetting.Controls.Add(this.btnGoodsSetting);
+            this.gbSetting.ForceColor = System.Drawing.Color.Navy;
+            this.gbSetting.Location = new System.Drawing.Point(13, 49);
+            this.gbSetting.Name = "gbSetting";
+            this.gbSetting.Size = new System.Drawing.Size(1067, 72);
+            this.gbSetting.TabIndex = 676;
+            this.gbSetting.TabStop = false;
+            this.gbSetting.Text = "商品(涉及“客服部”报表)";
+            // 
+            // btnCheckInSet
+            // 
+            this.btnCheckInSet.Font = new System.Drawing.Font("微软雅黑", 10F);
+            this.btnCheckInSet.Location = new System.Drawing.Point(358, 20);
+            this.btnCheckInSet.Name = "btnCheckInSet";
+            this.btnCheckInSet.OnlyIcon = false;
+            this.btnCheckInSet.Size = new System.Drawing.Size(150, 40);
+            this.btnCheckInSet.TabIndex = 17;
+            this.btnCheckInSet.Text = "单次收费项目设定";
+            this.btnCheckInSet.UseVisualStyleBackColor = true;
+            this.btnCheckInSet.Click += new System.EventHandler(this.btnCheckInSet_Click);
+            // 
+            // ultraGroupBox1
+            // 
+            this.ultraGroupBox1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.ultraGroupBox1.Controls.Add(this.btnPTLesson);
+            this.ultraGroupBox1.Controls.Add(this.btnPTLessonPriceSetting);
+            this.ultraGroupBox1.Controls.Add(this.btnGroupLessonSetting);
+            this.ultraGroupBox1.ForceColor = System.Drawing.Color.Navy;
+            this.ultraGroupBox1.Location = new System.Drawing.Point(13, 131);
+            this.ultraGroupBox1.Name = "ultraGroupBox1";
+            this.ultraGroupBox1.Size = new System.Drawing.Size(1067, 124);
+            this.ultraGroupBox1.TabIndex = 677;
+            this.ultraGroupBox1.TabStop = false;
+            this.ultraGroupBox1.Text = "课程(涉及“私教部” “泳教部”报表)";
+            // 
+            // ultraGroupBox2
+            // 
+            this.ultraGroupBox2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.ultraGroupBox2.Controls.Add(this.btnPeakTimeSetting);
+            this.ultraGroupBox2.Controls.Add(this.btnCardSetting);
+            this.ultraGroupBox2.Controls.Add(this.btnValueCardSetting);
+            this.ultraGroupBox2.ForceColor = System.Drawing.Color.Navy;
+            this.ultraGroupBox2.Location = new System.Drawing.Point(13, 264);
+            this.ultraGroupBox2.Name = "ultraGroupBox2";
+            this.ultraGroupBox2.Size = new System.Drawing.Size(1067, 69);
+            this.ultraGroupBox2.TabIndex = 678;
+            this.ultraGroupBox2.TabStop = false;
+            this.ultraGroupBox2.Text = "卡种(涉及“会籍部”报表)";
+            // 
+            // btnPeakTimeSetting
+            // 
+            this.btnPeakTimeSetting.Font = new System.Drawing.Font("微软雅黑", 10F);
+            this.btnPeakTimeSetting.Location = new System.Drawing.Point(17, 20);
+            this.btnPeakTimeSetting.Name = "btnPeakTimeSetting";
+            this.btnPeakTimeSetting.OnlyIcon = false;
+            this.btnPeakTimeSetting.Size = new System.Drawing.Size(150, 40);
+            this.btnPeakTimeSetting.TabIndex = 18;
+            this.btnPeakTimeSetting.Text = "禁用高峰时间段设定";
+            this.btnPeakTimeSetting.UseVisualStyleBackColor = true;
+            this.btnPeakTimeSetting.Click += new System.EventHandler(this.btnPeakTimeSetting_Click);
+            // 
+            // btnCardSetting
+            // 
+            this.btnCardSetting.Font = new System.Drawing.Font("微软雅黑", 10F);
+            this.btnCardSetting.Location = new System.Drawing.Point(358, 20);
+            this.btnCardSetting.Name = "btnCardSetting";
+            this.btnCardSetting.OnlyIcon = false;
+            this.btnCardSetting.Size = new System.Drawing.Size(150, 40);
+            this.btnCardSetting.TabIndex = 19;
+            this.btnCardSetting.Text = "会员卡种设定";
+            this.btnCardSetting.UseVisualStyleBackColor = true;
+            this.btnCardSetting.Click += new System.EventHandler(this.btnCardSetting_Click);
+            // 
+            // btnValueCardSetting
+            // 
+            this.btnValueCardSetting.Font = new System.Drawing.Font("微软雅黑", 10F);
+            this.btnValueCardSetting.Location = new System.Drawing.Point(173, 20);
+            this.btnValueCardSetting.Name = "btnValueCardSetting";
+            this.btnValueCardSetting.OnlyIcon = false;
+            this.btnValueCardSetting.Size = new System.Drawing.Size(179, 40);
+            this.btnValueCardSetting.TabIndex = 20;
+            this.btnValueCardSetting.Text = "储值卡种设定";
+            this.btnValueCardSetting.UseVisualStyleBackColor = true;
+            this.btnValueCardSetting.Click += new System.EventHandler(this.btnValueCardSetting_Click);
+            // 
+            // lblGray
+            // 
+            this.lblGray.AutoSize = true;
+            this.lblGray.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblGray.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lblGray.Location = new System.Drawing.Point(94, 14);
+            this.lblGray.Name = "lblGray";
+            this.lblGray.Size = new System.Drawing.Size(218, 22);
+            this.lblGray.TabIndex = 687;
+            this.lblGray.Text = "（灰色按钮表示正在开发中）";
+            this.lblGray.Visible = false;
+            // 
+            // ProductSetting
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.lblGray);
+            this.Controls.Add(this.ultraGroupBox2);
+            this.Controls.Add(this.ultraGroupBox1);
+            this.Controls.Add(this.gbSetting);
+            this.DoubleBuffered = true;
+            this.Label = "产品设置";
+            this.Name = "ProductSetting";
+            this.Size = new System.Drawing.Size(1098, 506);
+            this.Load += new System.EventHandler(this.ProductSetting_Load);
+            this.Controls.SetChildIndex(this.gbSetting, 0);
+            this.Controls.SetChildIndex(this.ultraGroupBox1, 0);
+            this.Controls.SetChildIndex(this.ultraGroupBox2, 0);
+            this.Controls.SetChildIndex(this.lblGray, 0);
+            this.gbSetting.ResumeLayout(false);
+            this.ultraGroupBox1.ResumeLayout(false);
+            this.ultraGroupBox2.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private UltraControl.UltraMenu.MenuSubButton btnGroupLessonSetting;
+        private UltraControl.UltraMenu.MenuSubButton btnGoodsSetting;
+        private UltraControl.UltraMenu.MenuSubButton btnPresentSetting;
+        private UltraControl.UltraMenu.MenuSubButton btnPTLesson;
+        private UltraControl.UltraMenu.MenuSubButton btnPTLessonPriceSetting;
+        private UltraControl.UltraMenu.MenuSubButton btnCheckInSet;
+        private UltraControl.UltraMenu.MenuSubButton btnPeakTimeSetting;
+        private UltraControl.UltraMenu.MenuSubButton btnCardSetting;
+        private UltraControl.UltraMenu.MenuSubButton btnValueCardSetting;
+        private UltraControl.UltraGroupBox gbSetting;
+        private UltraControl.UltraGroupBox ultraGroupBox1;
+        private UltraControl.UltraGroupBox ultraGroupBox2;
+        private System.Windows.Forms.Label lblGray;
+    }
+}
