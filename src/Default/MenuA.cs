@@ -2,15 +2,12 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using SportHeaderUI.Menu.Tool;
-using UltraControl.Tools;
 using UltraControl;
 using UltraControl.UltraMenu;
 using SportClubForm.Systems;
 using Common;
 using DBClass;
 using SportClubBLL;
-using SportClubForm.KeyMember;
 
 namespace SportHeaderUI.Menu.Default
 {
@@ -26,39 +23,39 @@ namespace SportHeaderUI.Menu.Default
             this.InitializeComponent();
             // Local files under Resources, relative to the working directory, override the
             // designer images. Image.FromFile keeps each file locked while its image is in use.
-            if(File.Exists("Resources\\TopTitle.jpg"))
+            if(File.Exists("Resources/TopTitle.jpg"))
             {
-                this.splitContainer1.Panel1.BackgroundImage = Image.FromFile("Resources\\TopTitle.jpg");
+                this.splitContainer1.Panel1.BackgroundImage = Image.FromFile("Resources/TopTitle.jpg");
                 // A custom top background replaces the built-in title text, so the text picture
                 // stays hidden even if TitleText.png loads below.
                 this.picHeaderText.Visible = false;
             }
-            if(File.Exists("Resources\\LeftMenu.jpg"))
+            if(File.Exists("Resources/LeftMenu.jpg"))
             {
-                this.splitContainer2.Panel1.BackgroundImage = Image.FromFile("Resources\\LeftMenu.jpg");
+                this.splitContainer2.Panel1.BackgroundImage = Image.FromFile("Resources/LeftMenu.jpg");
             }
-            if(File.Exists("Resources\\RightMenu.jpg"))
+            if(File.Exists("Resources/RightMenu.jpg"))
             {
-                this.splitContainer2.Panel2.BackgroundImage = Image.FromFile("Resources\\RightMenu.jpg");
+                this.splitContainer2.Panel2.BackgroundImage = Image.FromFile("Resources/RightMenu.jpg");
             }
-            if (File.Exists("Resources\\TitleText.png"))
+            if (File.Exists("Resources/TitleText.png"))
             {
-                this.picHeaderText.Image = Image.FromFile("Resources\\TitleText.png");
+                this.picHeaderText.Image = Image.FromFile("Resources/TitleText.png");
             }
             // Logo lookup order: Logo.png, then DefaultPic.png, then DefaultPic.jpg.
-            if(File.Exists("Resources\\Logo.png"))
+            if(File.Exists("Resources/Logo.png"))
             {
-                this.picClubLogo.Image = Image.FromFile("Resources\\Logo.png");
+                this.picClubLogo.Image = Image.FromFile("Resources/Logo.png");
             }
-            else if(File.Exists("Resources\\DefaultPic.png"))
+            else if(File.Exists("Resources/DefaultPic.png"))
             {
-                this.picClubLogo.Image = Image.FromFile("Resources\\DefaultPic.png");
+                this.picClubLogo.Image = Image.FromFile("Resources/DefaultPic.png");
             }
             else
             {
                 // Loaded without an existence check, so Image.FromFile throws
                 // FileNotFoundException if this file is absent.
-                this.picClubLogo.Image = Image.FromFile("Resources\\DefaultPic.jpg");
+                this.picClubLogo.Image = Image.FromFile("Resources/DefaultPic.jpg");
             }
         }
 		private void Menu_Load(object sender, EventArgs e)

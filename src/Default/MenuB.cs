@@ -21,43 +21,43 @@ namespace SportHeaderUI.Menu.Default
             // Files under Resources override the designer images. Relative paths resolve against
             // the current working directory, not the executable's folder. Image.FromFile keeps
             // each file locked while its image is alive.
-            if (File.Exists(@"Resources\TopTitle.jpg"))
+            if (File.Exists(@"Resources/TopTitle.jpg"))
             {
-                this.splitContainer1.Panel1.BackgroundImage = Image.FromFile(@"Resources\TopTitle.jpg");
+                this.splitContainer1.Panel1.BackgroundImage = Image.FromFile(@"Resources/TopTitle.jpg");
                 // A custom top image replaces the header, so the separate title picture is hidden.
                 // TitleText.png below is still loaded into it.
                 this.picHeaderText.Visible = false;
             }
 
-            if (File.Exists(@"Resources\LeftMenu.jpg"))
+            if (File.Exists(@"Resources/LeftMenu.jpg"))
             {
-                this.splitContainer2.Panel1.BackgroundImage = Image.FromFile(@"Resources\LeftMenu.jpg");
+                this.splitContainer2.Panel1.BackgroundImage = Image.FromFile(@"Resources/LeftMenu.jpg");
             }
 
-            if (File.Exists(@"Resources\RightMenu.jpg"))
+            if (File.Exists(@"Resources/RightMenu.jpg"))
             {
-                this.splitContainer2.Panel2.BackgroundImage = Image.FromFile(@"Resources\RightMenu.jpg");
+                this.splitContainer2.Panel2.BackgroundImage = Image.FromFile(@"Resources/RightMenu.jpg");
             }
 
-            if (File.Exists(@"Resources\TitleText.png"))
+            if (File.Exists(@"Resources/TitleText.png"))
             {
-                this.picHeaderText.Image = Image.FromFile(@"Resources\TitleText.png");
+                this.picHeaderText.Image = Image.FromFile(@"Resources/TitleText.png");
             }
 
             // Logo fallback order: Logo.png, then DefaultPic.png, then DefaultPic.jpg.
-            if (File.Exists(@"Resources\Logo.png"))
+            if (File.Exists(@"Resources/Logo.png"))
             {
-                this.picClubLogo.Image = Image.FromFile(@"Resources\Logo.png");
+                this.picClubLogo.Image = Image.FromFile(@"Resources/Logo.png");
             }
-            else if (File.Exists(@"Resources\DefaultPic.png"))
+            else if (File.Exists(@"Resources/DefaultPic.png"))
             {
-                this.picClubLogo.Image = Image.FromFile(@"Resources\DefaultPic.png");
+                this.picClubLogo.Image = Image.FromFile(@"Resources/DefaultPic.png");
             }
             else
             {
                 // This load has no existence check. If none of the three files exists, FromFile
                 // throws and the form is not constructed.
-                this.picClubLogo.Image = Image.FromFile(@"Resources\DefaultPic.jpg");
+                this.picClubLogo.Image = Image.FromFile(@"Resources/DefaultPic.jpg");
             }
         }
 

@@ -147,7 +147,7 @@ namespace SportHeaderUI.Menu.Default
 
             // 是否使用员工考勤
             if (ConfigurationManager.AppSettings["UseAttence"] != null
-                && Common.ConvertClass.ToInt(ConfigurationManager.AppSettings["UseAttence"]) == 1)
+                && Common.Extend.ToInt(ConfigurationManager.AppSettings["UseAttence"]) == 1)
             {
                 // Reached only when "UseAttence" exists and converts to 1. A missing key, "0" or
                 // any other value leaves all three attendance buttons hidden as the designer set

@@ -39,7 +39,7 @@ namespace SportHeaderUI.Menu.MenuC
             // Attendance buttons start hidden in the designer and are only ever shown here. The
             // key must be present and convert to exactly 1; any other value leaves the section
             // hidden.
-            if (ConfigurationManager.AppSettings["UseAttence"] != null && Common.ConvertClass.ToInt(ConfigurationManager.AppSettings["UseAttence"]) == 1)
+            if (ConfigurationManager.AppSettings["UseAttence"] != null && Common.Extend.ToInt(ConfigurationManager.AppSettings["UseAttence"]) == 1)
             {
                 this.btnEmpAttendanceSet.Visible = true;
                 this.btnEmpClock.Visible = true;

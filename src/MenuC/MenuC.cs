@@ -4,7 +4,6 @@ namespace SportHeaderUI.Menu.MenuC
     using DBClass;
     using SportClubBizControl;
     using SportClubBLL.Approve;
-    using SportClubBLL.Layout;
     using SportClubForm.Approve;
     using SportClubForm.Systems;
     using System;
@@ -66,36 +65,36 @@ namespace SportHeaderUI.Menu.MenuC
             this.InitializeComponent();
             // Optional files under Resources, resolved against the working directory, replace the
             // designer images. A custom top banner also hides picHeaderText.
-            if (File.Exists(@"Resources\TopTitle.jpg"))
+            if (File.Exists(@"Resources/TopTitle.jpg"))
             {
-                this.splitContainer1.Panel1.BackgroundImage = Image.FromFile(@"Resources\TopTitle.jpg");
+                this.splitContainer1.Panel1.BackgroundImage = Image.FromFile(@"Resources/TopTitle.jpg");
                 this.picHeaderText.Visible = false;
             }
-            if (File.Exists(@"Resources\LeftMenu.jpg"))
+            if (File.Exists(@"Resources/LeftMenu.jpg"))
             {
-                this.splitContainer2.Panel1.BackgroundImage = Image.FromFile(@"Resources\LeftMenu.jpg");
+                this.splitContainer2.Panel1.BackgroundImage = Image.FromFile(@"Resources/LeftMenu.jpg");
             }
-            if (File.Exists(@"Resources\RightMenu.jpg"))
+            if (File.Exists(@"Resources/RightMenu.jpg"))
             {
-                this.splitContainer2.Panel2.BackgroundImage = Image.FromFile(@"Resources\RightMenu.jpg");
+                this.splitContainer2.Panel2.BackgroundImage = Image.FromFile(@"Resources/RightMenu.jpg");
             }
-            if (File.Exists(@"Resources\TitleText.png"))
+            if (File.Exists(@"Resources/TitleText.png"))
             {
-                this.picHeaderText.Image = Image.FromFile(@"Resources\TitleText.png");
+                this.picHeaderText.Image = Image.FromFile(@"Resources/TitleText.png");
             }
-            if (File.Exists(@"Resources\Logo.png"))
+            if (File.Exists(@"Resources/Logo.png"))
             {
-                this.picClubLogo.Image = Image.FromFile(@"Resources\Logo.png");
+                this.picClubLogo.Image = Image.FromFile(@"Resources/Logo.png");
             }
-            else if (File.Exists(@"Resources\DefaultPic.png"))
+            else if (File.Exists(@"Resources/DefaultPic.png"))
             {
-                this.picClubLogo.Image = Image.FromFile(@"Resources\DefaultPic.png");
+                this.picClubLogo.Image = Image.FromFile(@"Resources/DefaultPic.png");
             }
             else
             {
                 // DefaultPic.jpg is loaded without an existence check. One of the three logo files
                 // must exist, or Image.FromFile throws and the form fails to construct.
-                this.picClubLogo.Image = Image.FromFile(@"Resources\DefaultPic.jpg");
+                this.picClubLogo.Image = Image.FromFile(@"Resources/DefaultPic.jpg");
             }
         }
 
@@ -601,7 +600,7 @@ namespace SportHeaderUI.Menu.MenuC
                 // launch the same updater on Yes.
                 UltraMessageBoxFormYesUpdate update = new UltraMessageBoxFormYesUpdate(Global.BrandKey, 0);
                 update.ShowDialog();
-                if (update.ButtonsType == ButtonsType.YesButton)
+                if (update.ButtonsType == UltraMessageBoxButtons.YesUpdate)
                 {
                     Process.Start("AutoUpdate.exe", strArray[0] + "." + strArray[1]);
                 }
@@ -610,7 +609,7 @@ namespace SportHeaderUI.Menu.MenuC
             {
                 UltraMessageBoxFormYesUpdate update2 = new UltraMessageBoxFormYesUpdate(Global.BrandKey, 1);
                 update2.ShowDialog();
-                if (update2.ButtonsType == ButtonsType.YesButton)
+                if (update2.ButtonsType == UltraMessageBoxButtons.YesUpdate)
                 {
                     Process.Start("AutoUpdate.exe", strArray[0] + "." + strArray[1]);
                 }
@@ -640,7 +639,7 @@ namespace SportHeaderUI.Menu.MenuC
         /// </summary>
         private void refreshFlash()
         {
-            if (new MemberEditApprove().GetApproveCount(0, null) > 0)
+            if (new SportClubBLL.Approve.MemberEditApprove().GetApproveCount(0, null) > 0)
             {
                 this.isFlash = true;
             }

@@ -2,25 +2,15 @@ using System;
 using System.Windows.Forms;
 
 using UltraControl.UltraMenu;
-using UltraControl.UltraLabel;
-using UltraControl.UltraTextBox;
-using UltraControl.UltraTab;
-using UltraControl.UltraDateTimePicker;
-using UltraControl.UltraListView;
-using UltraControl.UltraGradientPanel;
-using UltraControl.UltraList;
-using UltraControl.UltraOutlookBar;
 
 using System.Data.SqlClient;
 using Common;
 
 using SportClubForm;
 using SportClubForm.Employee;
-using SportClubForm.Common;
 using SportClubForm.Contract;
 using SportClubForm.Contract.GroupLessonContract;
 using SportClubForm.Master;
-using SportClubForm.VoucherPrint;
 using SportClubForm.Search;
 
 using SportClubBLL;
@@ -31,7 +21,6 @@ using SportClubReporting.Form.Marketing;
 
 using SportClubReporting.Form.MC;
 using SportClubReporting.Form.Cashier;
-using SportClubReporting.Form.Product;
 
 using SportClubReporting.Form.GroupLesson;
 using SportClubReporting.Form.PT;
@@ -42,17 +31,11 @@ using SportClubReporting.Form.Goods;
 
 using SportClubReporting.Form.Service;
 using SportClubReporting.Form.CheckIn;
-using SportClubReporting.Form.QueueNo;
 
 using SportClubReporting.Form.OrderInfo;
 
 using SportClubReporting.Form.Manager;
-using DataAccessLayer.SQLExecute;
-using SportClubForm.Beatstar;
-using SportClubForm.PublicCourse;
 
-using SportClubReporting.Form.Controls;
-using SportClubReporting.Form.Common;
 
 namespace SportHeaderUI.Menu.MenuC
 {
@@ -117,7 +100,7 @@ namespace SportHeaderUI.Menu.MenuC
 
         private void btnMarketing_Click(object sender, EventArgs e)
         {
-            this.GetParentTab().AddNewForm(new MarketingActivity(), false);
+            this.GetParentTab().AddNewForm(new SportClubReporting.Form.MC.MarketingActivity(), false);
         }
 
         private void btnMCContractFinish_Click(object sender, EventArgs e)

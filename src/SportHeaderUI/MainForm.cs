@@ -10,7 +10,6 @@ using UltraControl;
 using Common;
 
 using SportClubBLL.Systems;
-using SportClubBLL.Settings;
 using SportClubForm.Others;
 using SportClubForm.Systems;
 using SportClubBLL.Others;

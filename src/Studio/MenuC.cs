@@ -2,12 +2,7 @@ using Common;
 using SportClubBizControl;
 using SportClubBLL;
 using SportClubBLL.Approve;
-using SportClubDataAccess;
-using SportClubDataEntities;
-using SportClubDataEntities.View;
-using SportClubForm.Members;
 using SportClubForm.Systems;
-using SportClubReporting.Base;
 using System;
 using System.Drawing;
 using System.IO;
@@ -51,37 +46,37 @@ namespace SportHeaderUI.Menu.Studio
             // A custom header background also hides the title picture, so TitleText.png below only
             // shows when TopTitle.jpg is absent. All resource paths resolve against the current
             // working directory.
-            if (File.Exists("Resources\\TopTitle.jpg"))
+            if (File.Exists("Resources/TopTitle.jpg"))
             {
-                splitContainer1.Panel1.BackgroundImage = Image.FromFile("Resources\\TopTitle.jpg");
+                splitContainer1.Panel1.BackgroundImage = Image.FromFile("Resources/TopTitle.jpg");
                 this.picHeaderText.Visible = false;
             }
-            if (File.Exists("Resources\\LeftMenu.jpg"))
+            if (File.Exists("Resources/LeftMenu.jpg"))
             {
-                splitContainer2.Panel1.BackgroundImage = Image.FromFile("Resources\\LeftMenu.jpg");
+                splitContainer2.Panel1.BackgroundImage = Image.FromFile("Resources/LeftMenu.jpg");
             }
-            if (File.Exists("Resources\\RightMenu.jpg"))
+            if (File.Exists("Resources/RightMenu.jpg"))
             {
-                splitContainer2.Panel2.BackgroundImage = Image.FromFile("Resources\\RightMenu.jpg");
+                splitContainer2.Panel2.BackgroundImage = Image.FromFile("Resources/RightMenu.jpg");
             }
-            if (File.Exists("Resources\\TitleText.png"))
+            if (File.Exists("Resources/TitleText.png"))
             {
-                this.picHeaderText.Image = Image.FromFile("Resources\\TitleText.png");
+                this.picHeaderText.Image = Image.FromFile("Resources/TitleText.png");
             }
             // Logo fallback order is Logo.png, then DefaultPic.png, then DefaultPic.jpg. The last
             // is loaded unchecked, so it must exist when neither png does, or Image.FromFile
             // throws and the form is not built.
-            if (File.Exists("Resources\\Logo.png"))
+            if (File.Exists("Resources/Logo.png"))
             {
-                this.picClubLogo.Image = Image.FromFile("Resources\\Logo.png");
+                this.picClubLogo.Image = Image.FromFile("Resources/Logo.png");
             }
-            else if (File.Exists("Resources\\DefaultPic.png"))
+            else if (File.Exists("Resources/DefaultPic.png"))
             {
-                this.picClubLogo.Image = Image.FromFile("Resources\\DefaultPic.png");
+                this.picClubLogo.Image = Image.FromFile("Resources/DefaultPic.png");
             }
             else
             {
-                this.picClubLogo.Image = Image.FromFile("Resources\\DefaultPic.jpg");
+                this.picClubLogo.Image = Image.FromFile("Resources/DefaultPic.jpg");
             }
         }
         private void Menu_Load(object sender, EventArgs e)
@@ -102,7 +97,7 @@ namespace SportHeaderUI.Menu.Studio
         }
         private void refreshFlash()
         {
-            MemberEditApprove balanceBLL = new MemberEditApprove();
+            SportClubBLL.Approve.MemberEditApprove balanceBLL = new SportClubBLL.Approve.MemberEditApprove();
             int count = balanceBLL.GetApproveCount(0, null);
             if (count > 0)
             {
@@ -231,7 +226,7 @@ namespace SportHeaderUI.Menu.Studio
         private void btnFinancialSearch_Click(object sender, EventArgs e)
         {
             MenuControl.DiposeChildControl(splitContainer2.Panel2);
-            Logs.LogC usc = new Logs.LogC();
+            LogC usc = new LogC();
             splitContainer2.Panel2.Controls.Add(usc);
         }
 

@@ -5,12 +5,6 @@ using UltraControl.UltraMenu;
 using SportClubForm.CashCounter;
 using SportClubForm.Contract.PTContract;
 
-using SportClubReporting.Report.ChargeBill;
-using SportClubReporting.Report.GroupLesson;
-using SportClubReporting.Report.Goods;
-using SportClubReporting.Report.Member;
-using SportClubReporting.Report.MCManager;
-using SportClubReporting.Report.EmployeeRecord;
 namespace SportHeaderUI.Menu.Studio
 {
     public partial class Report : MenuDtl

@@ -1,12 +1,7 @@
 namespace SportHeaderUI.Menu.Studio
 {
-    using Common.AutoCheckCommon;
     using DBClass;
     using SportClubBizControl;
-    using SportHeaderUI.Common;
-    using SportHeaderUI.Common.BasicData;
-    using SportHeaderUI.Menu.Studio.ReportForm;
-    using SportHeaderUI.Menu.Studio.ReportForm.Utility;
     using System;
     using System.ComponentModel;
     using System.Drawing;
@@ -2844,7 +2839,7 @@ namespace SportHeaderUI.Menu.Studio
             // 
             this.helpbutton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.helpbutton.ButtonCode = null;
-            this.helpbutton.ButtonType = UltraControl.ButtonStatus.HelpButton;
+            this.helpbutton.ButtonType = UltraControl.ButtonStatus.Help;
             this.helpbutton.HelpCode = "0006";
             this.helpbutton.Image = ((System.Drawing.Image)(e.GetObject("helpbutton.Image")));
             this.helpbutton.IsValidateButton = false;

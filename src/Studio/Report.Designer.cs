@@ -33,7 +33,6 @@ namespace SportHeaderUI.Menu.Studio {
         }
 
         #region Component Designer generated code
-        private System.ComponentModel.IContainer components;
 
         protected override void Dispose(bool disposing) {
             if (disposing && (components != null)) {

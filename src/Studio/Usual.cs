@@ -137,7 +137,7 @@ namespace SportHeaderUI.Menu.Studio
 
         private void btnContractIntegrityApproval_Click(object sender, System.EventArgs e)
         {
-            MenuControl.GetParentTab(this).AddNewForm(new ContractIntegrity(), false);
+            MenuControl.GetParentTab(this).AddNewForm(new SportClubForm.Contract.ContractIntegrity(), false);
         }
 
         private void btnWeiMoList_Click(object sender, System.EventArgs e)

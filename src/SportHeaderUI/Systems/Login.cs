@@ -53,9 +53,9 @@ namespace SportHeaderUI.Systems
             catch { }
 
             // The config button gets a shield only when elevation will be needed.
-            if (!Common.UAC.IsAdmin())
+            if (!UAC.IsAdmin())
             {
-                Common.UAC.AddShieldToButton(btnConfig);
+                UAC.AddShieldToButton(btnConfig);
             }
         }
 
