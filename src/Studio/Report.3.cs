@@ -526,6 +526,7 @@ namespace SportHeaderUI.Menu.Studio
             this.btnGFMLessonEmployee.Location = new System.Drawing.Point(814, 17);
             this.btnGFMLessonEmployee.Margin = new System.Windows.Forms.Padding(4);
             this.btnGFMLessonEmployee.Name = "btnGFMLessonEmployee";
+            this.btnGFMLessonEmployee.Click += new System.EventHandler(this.btnGFMLessonEmployee_Click);
             this.btnGFMLessonEmployee.OnlyIcon = false;
             this.btnGFMLessonEmployee.Size = new System.Drawing.Size(240, 40);
             this.btnGFMLessonEmployee.TabIndex = 163;
@@ -539,6 +540,7 @@ namespace SportHeaderUI.Menu.Studio
             this.btnGLEmployeeStatusSearch.Location = new System.Drawing.Point(556, 17);
             this.btnGLEmployeeStatusSearch.Margin = new System.Windows.Forms.Padding(4);
             this.btnGLEmployeeStatusSearch.Name = "btnGLEmployeeStatusSearch";
+            this.btnGLEmployeeStatusSearch.Click += new System.EventHandler(this.btnGLEmployeeStatusSearch_Click);
             this.btnGLEmployeeStatusSearch.OnlyIcon = false;
             this.btnGLEmployeeStatusSearch.Size = new System.Drawing.Size(240, 40);
             this.btnGLEmployeeStatusSearch.TabIndex = 160;
@@ -551,6 +553,7 @@ namespace SportHeaderUI.Menu.Studio
             this.btnGFMLesson.Location = new System.Drawing.Point(8, 17);
             this.btnGFMLesson.Margin = new System.Windows.Forms.Padding(4);
             this.btnGFMLesson.Name = "btnGFMLesson";
+            this.btnGFMLesson.Click += new System.EventHandler(this.btnGFMLesson_Click);
             this.btnGFMLesson.OnlyIcon = false;
             this.btnGFMLesson.Size = new System.Drawing.Size(240, 40);
             this.btnGFMLesson.TabIndex = 161;
@@ -579,6 +582,7 @@ namespace SportHeaderUI.Menu.Studio
             this.btnMemberEducateCycSelect.Location = new System.Drawing.Point(5, 25);
             this.btnMemberEducateCycSelect.Margin = new System.Windows.Forms.Padding(4);
             this.btnMemberEducateCycSelect.Name = "btnMemberEducateCycSelect";
+            this.btnMemberEducateCycSelect.Click += new System.EventHandler(this.btnMemberEducateCycSelect_Click);
             this.btnMemberEducateCycSelect.OnlyIcon = false;
             this.btnMemberEducateCycSelect.Size = new System.Drawing.Size(240, 40);
             this.btnMemberEducateCycSelect.TabIndex = 37;
@@ -608,6 +612,7 @@ namespace SportHeaderUI.Menu.Studio
             this.SwipGroupLesson.Location = new System.Drawing.Point(259, 25);
             this.SwipGroupLesson.Margin = new System.Windows.Forms.Padding(4);
             this.SwipGroupLesson.Name = "SwipGroupLesson";
+            this.SwipGroupLesson.Click += new System.EventHandler(this.SwipGroupLesson_Click);
             this.SwipGroupLesson.OnlyIcon = false;
             this.SwipGroupLesson.Size = new System.Drawing.Size(240, 40);
             this.SwipGroupLesson.TabIndex = 143;
@@ -621,6 +626,7 @@ namespace SportHeaderUI.Menu.Studio
             this.btnMemberEducateCycSelect_SPT.Location = new System.Drawing.Point(9, 25);
             this.btnMemberEducateCycSelect_SPT.Margin = new System.Windows.Forms.Padding(4);
             this.btnMemberEducateCycSelect_SPT.Name = "btnMemberEducateCycSelect_SPT";
+            this.btnMemberEducateCycSelect_SPT.Click += new System.EventHandler(this.btnMemberEducateCycSelect_SPT_Click);
             this.btnMemberEducateCycSelect_SPT.OnlyIcon = false;
             this.btnMemberEducateCycSelect_SPT.Size = new System.Drawing.Size(240, 40);
             this.btnMemberEducateCycSelect_SPT.TabIndex = 144;
@@ -649,6 +655,7 @@ namespace SportHeaderUI.Menu.Studio
             this.menuSubButton1.Location = new System.Drawing.Point(5, 25);
             this.menuSubButton1.Margin = new System.Windows.Forms.Padding(4);
             this.menuSubButton1.Name = "menuSubButton1";
+            this.menuSubButton1.Click += new System.EventHandler(this.menuSubButton1_Click);
             this.menuSubButton1.OnlyIcon = false;
             this.menuSubButton1.Size = new System.Drawing.Size(240, 40);
             this.menuSubButton1.TabIndex = 22;
@@ -677,6 +684,7 @@ namespace SportHeaderUI.Menu.Studio
             this.btnMemberEducateCycSelect_PT.Location = new System.Drawing.Point(8, 25);
             this.btnMemberEducateCycSelect_PT.Margin = new System.Windows.Forms.Padding(4);
             this.btnMemberEducateCycSelect_PT.Name = "btnMemberEducateCycSelect_PT";
+            this.btnMemberEducateCycSelect_PT.Click += new System.EventHandler(this.btnMemberEducateCycSelect_PT_Click);
             this.btnMemberEducateCycSelect_PT.OnlyIcon = false;
             this.btnMemberEducateCycSelect_PT.Size = new System.Drawing.Size(240, 40);
             this.btnMemberEducateCycSelect_PT.TabIndex = 112;
@@ -711,6 +719,7 @@ namespace SportHeaderUI.Menu.Studio
             this.CashierMonthPayment.Location = new System.Drawing.Point(276, 17);
             this.CashierMonthPayment.Margin = new System.Windows.Forms.Padding(4);
             this.CashierMonthPayment.Name = "CashierMonthPayment";
+            this.CashierMonthPayment.Click += new System.EventHandler(this.CashierMonthPayment_Click);
             this.CashierMonthPayment.OnlyIcon = false;
             this.CashierMonthPayment.Size = new System.Drawing.Size(240, 40);
             this.CashierMonthPayment.TabIndex = 82;
@@ -723,6 +732,7 @@ namespace SportHeaderUI.Menu.Studio
             this.Btn_DepositTransferRepotSub.Location = new System.Drawing.Point(8, 17);
             this.Btn_DepositTransferRepotSub.Margin = new System.Windows.Forms.Padding(4);
             this.Btn_DepositTransferRepotSub.Name = "Btn_DepositTransferRepotSub";
+            this.Btn_DepositTransferRepotSub.Click += new System.EventHandler(this.Btn_DepositTransferRepotSub_Click);
             this.Btn_DepositTransferRepotSub.OnlyIcon = false;
             this.Btn_DepositTransferRepotSub.Size = new System.Drawing.Size(240, 40);
             this.Btn_DepositTransferRepotSub.TabIndex = 79;
@@ -735,6 +745,7 @@ namespace SportHeaderUI.Menu.Studio
             this.btnGoodsStockStatistics.Location = new System.Drawing.Point(811, 65);
             this.btnGoodsStockStatistics.Margin = new System.Windows.Forms.Padding(4);
             this.btnGoodsStockStatistics.Name = "btnGoodsStockStatistics";
+            this.btnGoodsStockStatistics.Click += new System.EventHandler(this.btnGoodsStockStatistics_Click);
             this.btnGoodsStockStatistics.OnlyIcon = false;
             this.btnGoodsStockStatistics.Size = new System.Drawing.Size(240, 40);
             this.btnGoodsStockStatistics.TabIndex = 78;
@@ -747,6 +758,7 @@ namespace SportHeaderUI.Menu.Studio
             this.btnLockerReFundDtl.Location = new System.Drawing.Point(544, 116);
             this.btnLockerReFundDtl.Margin = new System.Windows.Forms.Padding(4);
             this.btnLockerReFundDtl.Name = "btnLockerReFundDtl";
+            this.btnLockerReFundDtl.Click += new System.EventHandler(this.btnLockerReFundDtl_Click);
             this.btnLockerReFundDtl.OnlyIcon = false;
             this.btnLockerReFundDtl.Size = new System.Drawing.Size(240, 40);
             this.btnLockerReFundDtl.TabIndex = 74;
@@ -759,6 +771,7 @@ namespace SportHeaderUI.Menu.Studio
             this.btnLockerPaymentDtl.Location = new System.Drawing.Point(8, 116);
             this.btnLockerPaymentDtl.Margin = new System.Windows.Forms.Padding(4);
             this.btnLockerPaymentDtl.Name = "btnLockerPaymentDtl";
+            this.btnLockerPaymentDtl.Click += new System.EventHandler(this.btnLockerPaymentDtl_Click);
             this.btnLockerPaymentDtl.OnlyIcon = false;
             this.btnLockerPaymentDtl.Size = new System.Drawing.Size(240, 40);
             this.btnLockerPaymentDtl.TabIndex = 72;
@@ -771,6 +784,7 @@ namespace SportHeaderUI.Menu.Studio
             this.btnCardPaymentDtl.Location = new System.Drawing.Point(544, 17);
             this.btnCardPaymentDtl.Margin = new System.Windows.Forms.Padding(4);
             this.btnCardPaymentDtl.Name = "btnCardPaymentDtl";
+            this.btnCardPaymentDtl.Click += new System.EventHandler(this.btnCardPaymentDtl_Click);
             this.btnCardPaymentDtl.OnlyIcon = false;
             this.btnCardPaymentDtl.Size = new System.Drawing.Size(240, 40);
             this.btnCardPaymentDtl.TabIndex = 71;
@@ -783,6 +797,7 @@ namespace SportHeaderUI.Menu.Studio
             this.btnCardRePaymentDtl.Location = new System.Drawing.Point(276, 116);
             this.btnCardRePaymentDtl.Margin = new System.Windows.Forms.Padding(4);
             this.btnCardRePaymentDtl.Name = "btnCardRePaymentDtl";
+            this.btnCardRePaymentDtl.Click += new System.EventHandler(this.btnCardRePaymentDtl_Click);
             this.btnCardRePaymentDtl.OnlyIcon = false;
             this.btnCardRePaymentDtl.Size = new System.Drawing.Size(240, 40);
             this.btnCardRePaymentDtl.TabIndex = 73;
@@ -814,6 +829,7 @@ namespace SportHeaderUI.Menu.Studio
             this.btnMemberEducateCycSelect_MC.Location = new System.Drawing.Point(287, 25);
             this.btnMemberEducateCycSelect_MC.Margin = new System.Windows.Forms.Padding(4);
             this.btnMemberEducateCycSelect_MC.Name = "btnMemberEducateCycSelect_MC";
+            this.btnMemberEducateCycSelect_MC.Click += new System.EventHandler(this.btnMemberEducateCycSelect_MC_Click);
             this.btnMemberEducateCycSelect_MC.OnlyIcon = false;
             this.btnMemberEducateCycSelect_MC.Size = new System.Drawing.Size(240, 40);
             this.btnMemberEducateCycSelect_MC.TabIndex = 684;
@@ -827,6 +843,7 @@ namespace SportHeaderUI.Menu.Studio
             this.btnBrFreeContractDtl.Location = new System.Drawing.Point(8, 25);
             this.btnBrFreeContractDtl.Margin = new System.Windows.Forms.Padding(4);
             this.btnBrFreeContractDtl.Name = "btnBrFreeContractDtl";
+            this.btnBrFreeContractDtl.Click += new System.EventHandler(this.btnBrFreeContractDtl_Click);
             this.btnBrFreeContractDtl.OnlyIcon = false;
             this.btnBrFreeContractDtl.Size = new System.Drawing.Size(240, 40);
             this.btnBrFreeContractDtl.TabIndex = 683;
@@ -839,6 +856,7 @@ namespace SportHeaderUI.Menu.Studio
             this.btnMemberSourceClubContractClubDifferent.Location = new System.Drawing.Point(582, 25);
             this.btnMemberSourceClubContractClubDifferent.Margin = new System.Windows.Forms.Padding(4);
             this.btnMemberSourceClubContractClubDifferent.Name = "btnMemberSourceClubContractClubDifferent";
+            this.btnMemberSourceClubContractClubDifferent.Click += new System.EventHandler(this.btnMemberSourceClubContractClubDifferent_Click);
             this.btnMemberSourceClubContractClubDifferent.OnlyIcon = false;
             this.btnMemberSourceClubContractClubDifferent.Size = new System.Drawing.Size(240, 40);
             this.btnMemberSourceClubContractClubDifferent.TabIndex = 681;
@@ -851,6 +869,7 @@ namespace SportHeaderUI.Menu.Studio
             this.btnNoJoinReason.Location = new System.Drawing.Point(857, 25);
             this.btnNoJoinReason.Margin = new System.Windows.Forms.Padding(4);
             this.btnNoJoinReason.Name = "btnNoJoinReason";
+            this.btnNoJoinReason.Click += new System.EventHandler(this.btnNoJoinReason_Click);
             this.btnNoJoinReason.OnlyIcon = false;
             this.btnNoJoinReason.Size = new System.Drawing.Size(240, 40);
             this.btnNoJoinReason.TabIndex = 682;

@@ -10,6 +10,6 @@ namespace SportClubReporting.Form.CheckIn
 
     public class FreeContractDtl : UltraControl.UltraSubForm
     {
-        public FreeContractDtl() { Text = "FreeContractDtl"; }
+        public FreeContractDtl() { Text = "BR赠卡查询"; }
     }
 }

@@ -55,6 +55,6 @@ namespace SportClubReporting.Form.GroupLesson
 
     public class SwimGroupLesson : UltraControl.UltraSubForm
     {
-        public SwimGroupLesson() { Text = "SwimGroupLesson"; }
+        public SwimGroupLesson() { Text = "泳教教练排课状况"; }
     }
 }

@@ -100,6 +100,6 @@ namespace SportClubReporting.Form.MC
 
     public class NoJoinReason : UltraControl.UltraSubForm
     {
-        public NoJoinReason() { Text = "NoJoinReason"; }
+        public NoJoinReason() { Text = "前台来访未入会原因分析"; }
     }
 }
