@@ -98,7 +98,9 @@ namespace SportClubForm.Systems
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            System.Configuration.Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            ExeConfigurationFileMap file = new ExeConfigurationFileMap();
+            file.ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+            System.Configuration.Configuration config = ConfigurationManager.OpenMappedExeConfiguration(file, ConfigurationUserLevel.None);
             NpgsqlConnectionStringBuilder builder = new NpgsqlConnectionStringBuilder(
                 config.ConnectionStrings.ConnectionStrings[connectionName].ConnectionString);
             builder.Host = txtServer.Text.Trim();
