@@ -91,7 +91,7 @@ namespace SportHeaderUI.Menu.MenuC
             pwd = DBClass.Security.ConstEncrypt(pwd);
             // The encrypted token is URL-encoded before going into the query string, so characters
             // reserved in URLs arrive unchanged.
-            UltraControl.Common.OpenUrl(string.Format("https://web.clubportal.example/#/login?v={0}", System.Web.HttpUtility.UrlEncode(pwd)));
+            UltraControl.Common.OpenUrl(string.Format("https://web.clubportal.example/#/login?v={0}", System.Net.WebUtility.UrlEncode(pwd)));
         }
         private void btnEmpAttendanceSet_Click(object sender, EventArgs e)
         {

@@ -58,7 +58,7 @@ namespace SportHeaderUI.Menu.Studio
                 ));
             // The encrypted text is URL-encoded before it goes into the query string, so
             // characters such as '+', '/' or '=' reach the portal unchanged.
-            UltraControl.Common.OpenUrl("https://web.portal.example/#/login?v=" + System.Web.HttpUtility.UrlEncode(urlAuth));
+            UltraControl.Common.OpenUrl("https://web.portal.example/#/login?v=" + System.Net.WebUtility.UrlEncode(urlAuth));
         }
 
         private void btnEmpAttendanceSet_Click(object sender, EventArgs e)
