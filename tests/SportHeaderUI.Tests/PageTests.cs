@@ -82,5 +82,117 @@ namespace SportHeaderUI.Tests
             }
             Assert.True(failures.Count == 0, string.Join("\n", failures));
         }
+    
+        private static T Load<T>(Host host) where T : MenuDtl, new()
+        {
+            var panel = Priv.Get<SplitContainer>(host.Menu, "splitContainer2").Panel2;
+            MenuControl.DiposeChildControl(panel);
+            var page = new T();
+            panel.Controls.Add(page);
+            return page;
+        }
+
+        [Fact]
+        public void AScreenOpensAsATabTitledWithItsLabelAndClosesAgain()
+        {
+            Db.SignIn();
+            using (var host = new Host(new SportHeaderUI.Menu.Default.MenuA()))
+            {
+                var page = Load<SportHeaderUI.Menu.Default.PTSearch>(host);
+                Priv.Get<Button>(page, "btnPTContractSel").PerformClick();
+                Assert.Equal(2, host.Tab.TabPages.Count);
+                Assert.Same(host.Tab.TabPages[1], host.Tab.SelectedTab);
+                Assert.Equal("PT合同查询", host.Tab.SelectedTab.Text);
+                ((Form)host.Tab.SelectedTab.Controls[0]).Close();
+                Assert.Single(host.Tab.TabPages);
+            }
+        }
+
+        [Fact]
+        public void TheTabRefusesScreensPastItsBound()
+        {
+            Db.SignIn();
+            using (var host = new Host(new SportHeaderUI.Menu.Default.MenuA()))
+            using (var dialogs = new Dialogs())
+            {
+                host.Tab.MaxChildForm = 2;
+                var page = Load<SportHeaderUI.Menu.Default.PTSearch>(host);
+                for (int i = 0; i < 3; i++)
+                {
+                    host.Tab.SelectedIndex = 0;
+                    Priv.Get<Button>(page, "btnPTContractSel").PerformClick();
+                }
+                Assert.Equal(3, host.Tab.TabPages.Count);
+                Assert.Contains("最多同时打开2个窗口", dialogs.All());
+            }
+        }
+
+        [Fact]
+        public void DialogAndUnderDevelopmentButtonsReturnToThePage()
+        {
+            Db.SignIn();
+            using (var host = new Host(new SportHeaderUI.Menu.MenuC.MenuC()))
+            using (var dialogs = new Dialogs())
+            {
+                Priv.Get<Button>(Load<SportHeaderUI.Menu.MenuC.KeySetting>(host), "btnDbPwdBuild").PerformClick();
+                Priv.Call(Priv.Get<Button>(Load<SportHeaderUI.Menu.MenuC.ProductSetting>(host), "btnProductSet"), "OnClick", EventArgs.Empty);
+                Assert.Single(host.Tab.TabPages);
+                Assert.Contains("功能开发中", dialogs.All());
+                Assert.Contains("加密", dialogs.Seen[0]);
+            }
+        }
+
+        [Fact]
+        public void SettingsBrandAndAppSettingsDecideWhatAPageShows()
+        {
+            Db.SignIn();
+            using (var host = new Host(new SportHeaderUI.Menu.MenuC.MenuC()))
+            {
+                var hr = Load<SportHeaderUI.Menu.MenuC.HRSystemManagement>(host);
+                Assert.False(Priv.Get<Button>(hr, "btnSalaryCount").Visible);
+                Assert.False(Priv.Get<Button>(hr, "btnEmpClock").Visible);
+                Db.SetSetting("9307", "1");
+                hr = Load<SportHeaderUI.Menu.MenuC.HRSystemManagement>(host);
+                Assert.True(Priv.Get<Button>(hr, "btnSalaryCount").Visible);
+                Assert.False(Priv.Get<Button>(Load<SportHeaderUI.Menu.MenuC.LogC>(host), "btnContractType").Visible);
+                Global.BrandKey = "Bralavan";
+                Assert.True(Priv.Get<Button>(Load<SportHeaderUI.Menu.MenuC.LogC>(host), "btnContractType").Visible);
+            }
+        }
+
+        [Fact]
+        public void ABarredButtonIsHiddenAndTheOthersStay()
+        {
+            Db.SignIn();
+            DAOClass.ExecuteNonQuery("INSERT INTO RoleForbid VALUES (@p0, 'btnEmployeeManagement')", Db.AdminRoleID);
+            using (var host = new Host(new SportHeaderUI.Menu.MenuC.MenuC()))
+            {
+                var hr = Load<SportHeaderUI.Menu.MenuC.HRSystemManagement>(host);
+                Assert.False(Priv.Get<Button>(hr, "btnEmployeeManagement").Visible);
+                Assert.True(Priv.Get<Button>(hr, "btnJobRoleManagement").Visible);
+            }
+        }
+
+        [Fact]
+        public void TheInstallCodeScreenShowsItsNoticeForTheListedBrands()
+        {
+            Db.SignIn();
+            using (var host = new Host(new SportHeaderUI.Menu.MenuC.MenuC()))
+            {
+                using (var dialogs = new Dialogs())
+                {
+                    Priv.Get<Button>(Load<SportHeaderUI.Menu.MenuC.ClubManagement>(host), "btnSetupValidCode").PerformClick();
+                    Assert.Single(dialogs.Seen);
+                    Assert.StartsWith("安装授权码", dialogs.Seen[0]);
+                }
+                Global.BrandKey = "bralavan";
+                using (var dialogs = new Dialogs())
+                {
+                    Priv.Get<Button>(Load<SportHeaderUI.Menu.MenuC.ClubManagement>(host), "btnSetupValidCode").PerformClick();
+                    Assert.Contains("授权码才可以安装", dialogs.Seen[0]);
+                    Assert.StartsWith("安装授权码", dialogs.Seen[1]);
+                }
+            }
+        }
     }
 }
