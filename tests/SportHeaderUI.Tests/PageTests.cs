@@ -134,11 +134,11 @@ namespace SportHeaderUI.Tests
             using (var host = new Host(new SportHeaderUI.Menu.MenuC.MenuC()))
             using (var dialogs = new Dialogs())
             {
-                Priv.Get<Button>(Load<SportHeaderUI.Menu.MenuC.KeySetting>(host), "btnDbPwdBuild").PerformClick();
+                Priv.Call(Priv.Get<Button>(Load<SportHeaderUI.Menu.MenuC.KeySetting>(host), "btnDbPwdBuild"), "OnClick", EventArgs.Empty);
                 Priv.Call(Priv.Get<Button>(Load<SportHeaderUI.Menu.MenuC.ProductSetting>(host), "btnProductSet"), "OnClick", EventArgs.Empty);
                 Assert.Single(host.Tab.TabPages);
                 Assert.Contains("功能开发中", dialogs.All());
-                Assert.Contains("加密", dialogs.Seen[0]);
+                Assert.True(dialogs.Seen[0].Contains("加密"), dialogs.All());
             }
         }
 
