@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml;
 using Common;
 using Npgsql;
 using SportClubBizControl;
@@ -98,18 +99,17 @@ namespace SportClubForm.Systems
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            ExeConfigurationFileMap file = new ExeConfigurationFileMap();
-            file.ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
-            System.Configuration.Configuration config = ConfigurationManager.OpenMappedExeConfiguration(file, ConfigurationUserLevel.None);
-            NpgsqlConnectionStringBuilder builder = new NpgsqlConnectionStringBuilder(
-                config.ConnectionStrings.ConnectionStrings[connectionName].ConnectionString);
+            string path = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+            XmlDocument config = new XmlDocument();
+            config.Load(path);
+            XmlElement add = (XmlElement)config.SelectSingleNode("/configuration/connectionStrings/add[@name='" + connectionName + "']");
+            NpgsqlConnectionStringBuilder builder = new NpgsqlConnectionStringBuilder(add.GetAttribute("connectionString"));
             builder.Host = txtServer.Text.Trim();
             builder.Database = txtDatabase.Text.Trim();
             builder.Username = txtUser.Text.Trim();
             builder.Password = txtPassword.Text;
-            config.ConnectionStrings.ConnectionStrings[connectionName].ConnectionString = builder.ConnectionString;
-            config.Save(ConfigurationSaveMode.Modified);
-            ConfigurationManager.RefreshSection("connectionStrings");
+            add.SetAttribute("connectionString", builder.ConnectionString);
+            config.Save(path);
             IsSaveOK = true;
             Close();
         }

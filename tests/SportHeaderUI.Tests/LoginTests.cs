@@ -139,7 +139,8 @@ namespace SportHeaderUI.Tests
         public void ConfigShowsEditsAndSavesTheNamedConnection()
         {
             Assert.True(UAC.IsAdmin());
-            string original = System.Configuration.ConfigurationManager.ConnectionStrings["ClubHeader"].ConnectionString;
+            string file = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+            string original = File.ReadAllText(file);
             try
             {
                 using (var config = new SportClubForm.Systems.Config(true, "ClubHeader"))
@@ -151,15 +152,12 @@ namespace SportHeaderUI.Tests
                     ((Button)config.Controls.Find("btnSave", false)[0]).PerformClick();
                     Assert.True(config.IsSaveOK);
                 }
-                Assert.Contains("Host=127.0.0.1;Port=5432;Database=clubheader_test", File.ReadAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile));
+                Assert.Contains("Host=127.0.0.1;Port=5432;Database=clubheader_test", File.ReadAllText(file));
+                Assert.Contains("<dllmap dll=\"kernel32.dll\"", File.ReadAllText(file));
             }
             finally
             {
-                var map = new System.Configuration.ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
-                var file = System.Configuration.ConfigurationManager.OpenMappedExeConfiguration(map, System.Configuration.ConfigurationUserLevel.None);
-                file.ConnectionStrings.ConnectionStrings["ClubHeader"].ConnectionString = original;
-                file.Save();
-                System.Configuration.ConfigurationManager.RefreshSection("connectionStrings");
+                File.WriteAllText(file, original);
             }
         }
     }
