@@ -18,15 +18,6 @@ namespace SportHeaderUI.Tests
         // handlers written with nothing to open
         private static readonly string[] Empty = { "btnGroupCoachInfoSel", "btnLockerDetailAllocation" };
 
-        private static IEnumerable<Control> All(Control c)
-        {
-            foreach (Control child in c.Controls)
-            {
-                yield return child;
-                foreach (Control grand in All(child)) yield return grand;
-            }
-        }
-
         private static bool HasClick(Control c)
         {
             var events = (System.ComponentModel.EventHandlerList)typeof(System.ComponentModel.Component)
@@ -47,7 +38,7 @@ namespace SportHeaderUI.Tests
                 MenuControl.DiposeChildControl(panel);
                 var page = (MenuDtl)Activator.CreateInstance(type);
                 panel.Controls.Add(page);
-                foreach (Button button in All(page).OfType<Button>().Where(HasClick).ToList())
+                foreach (Button button in Dialogs.All(page).OfType<Button>().Where(HasClick).ToList())
                 {
                     int tabs = host.Tab.TabPages.Count;
                     var before = Application.OpenForms.Cast<Form>().ToList();
