@@ -51,10 +51,9 @@ namespace SportHeaderUI.Menu.Default
             {
                 this.picClubLogo.Image = Image.FromFile("Resources/DefaultPic.png");
             }
-            else
+            else if(File.Exists("Resources/DefaultPic.jpg"))
             {
-                // Loaded without an existence check, so Image.FromFile throws
-                // FileNotFoundException if this file is absent.
+                // Loaded only when present; otherwise the logo stays empty.
                 this.picClubLogo.Image = Image.FromFile("Resources/DefaultPic.jpg");
             }
         }
