@@ -586,11 +586,17 @@ namespace SportHeaderUI.Menu.MenuC
             // Last-Modified date.
             request.Method = "HEAD";
             DateTime time2 = new DateTime();
-            using (WebResponse response = request.GetResponse())
+            try
             {
-                // If the header is missing or cannot be parsed, time2 stays at DateTime.MinValue.
-                // The comparison then fails and the mode-1 dialog is shown.
-                DateTime.TryParse(response.Headers.Get("Last-Modified"), out time2);
+                using (WebResponse response = request.GetResponse())
+                {
+                    // If the header is missing or cannot be parsed, time2 stays at DateTime.MinValue.
+                    // The comparison then fails and the mode-1 dialog is shown.
+                    DateTime.TryParse(response.Headers.Get("Last-Modified"), out time2);
+                }
+            }
+            catch (WebException)
+            {
             }
             // Only calendar dates are compared. A server file modified later on the same day as
             // the local executable counts as not newer.

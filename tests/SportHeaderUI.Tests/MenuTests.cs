@@ -163,8 +163,10 @@ namespace SportHeaderUI.Tests
         {
             Db.SignIn();
             using (var host = new Host(new SportHeaderUI.Menu.MenuC.MenuC()))
+            using (var dialogs = new Dialogs("否"))
             {
-                Assert.ThrowsAny<System.Net.WebException>(() => host.Click("btnDownload"));
+                host.Click("btnDownload");
+                Assert.Contains("当前已是最新版本，是否重新下载？", dialogs.All());
             }
         }
     }
