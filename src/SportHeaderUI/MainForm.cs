@@ -218,6 +218,20 @@ namespace SportHeaderUI
             {
                 // WM_DRAWCLIPBOARD is taken here and never passed to the base procedure.
                 case WM_DRAWCLIPBOARD:
+                    if (NextClipHwnd != IntPtr.Zero)
+                    {
+                        SendMessage(NextClipHwnd, m.Msg, m.WParam, m.LParam);
+                    }
+                    break;
+                case WM_CHANGECBCHAIN:
+                    if (m.WParam == NextClipHwnd)
+                    {
+                        NextClipHwnd = m.LParam;
+                    }
+                    else if (NextClipHwnd != IntPtr.Zero)
+                    {
+                        SendMessage(NextClipHwnd, m.Msg, m.WParam, m.LParam);
+                    }
                     break;
                 default:
                     base.WndProc(ref m);
@@ -227,6 +241,7 @@ namespace SportHeaderUI
 
         private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
         {
+            ChangeClipboardChain(this.Handle, NextClipHwnd);
         }
 
         #endregion
