@@ -104,6 +104,20 @@ namespace SportHeaderUI.Tests
         }
 
         [Fact]
+        public void AServerMajorBelowTenEndsTheSignInBeforeTheAccountIsChecked()
+        {
+            using (var login = Open())
+            using (var dialogs = new Dialogs("OK"))
+            {
+                Db.SetSetting("9001", "9.1");
+                Fill(login, "admin", "wrong");
+                Priv.Get<RoleButton>(login, "btnLogin").PerformClick();
+                Assert.Contains("服务器版本不匹配", dialogs.All());
+                Assert.Equal("admin", Priv.Get<UltraTextBox>(login, "txtLoginName").Text);
+            }
+        }
+
+        [Fact]
         public void CancelClosesTheWindow()
         {
             using (var login = Open())

@@ -66,13 +66,14 @@ namespace SportHeaderUI.Systems
                 string[] version = Global.GetSystemSetting("9001").Split('.');
                 string[] clientVersion = About.AssemblyVersion.Split('.');
                 // A server major below 10 cannot serve this client at all. Close and
-                // Application.Exit only post shutdown, so the code below still runs once after
+                // Application.Exit only post shutdown, so the handler returns straight after
                 // this.
                 if (Extend.ToInt(version[0]) < 10)
                 {
                     MessageBox.Show("检查到软件与服务器版本不匹配，无法使用系统。\n\n请通知系统管理员更新服务器。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     this.Close();
                     Application.Exit();
+                    return;
                 }
                 // Client major older than the server, or same major with an older minor: the
                 // update is forced, so the window closes and AutoUpdate gets the server's
