@@ -115,10 +115,16 @@ namespace SportHeaderUI.Menu.Studio
                 return;
             }
             isInTimerApproveCount = true;
-            // This runs on a thread-pool thread. isFlash is written here and read by the UI thread
-            // in InvokeMethod.
-            refreshFlash();
-            isInTimerApproveCount = false;
+            try
+            {
+                // This runs on a thread-pool thread. isFlash is written here and read by the UI thread
+                // in InvokeMethod.
+                refreshFlash();
+            }
+            finally
+            {
+                isInTimerApproveCount = false;
+            }
         }
         private void Timer_TimesUp(object sender, ElapsedEventArgs e)
         {
@@ -283,14 +289,20 @@ namespace SportHeaderUI.Menu.Studio
             string[] currFileVer = About.AssemblyVersion.Split('.');
             FileInfo fs = new FileInfo(Process.GetCurrentProcess().MainModule.FileName);
             DateTime fileinfo1 = fs.LastWriteTime;
-            DateTime dWriteTime;
+            DateTime dWriteTime = new DateTime();
             HttpWebRequest httpReq = (HttpWebRequest)WebRequest.Create("https://updates.example/Download/Anke总部" + remoteFileVer[0] + "." + remoteFileVer[1] + ".exe");
             // HEAD fetches only the headers, so nothing is downloaded here.
             httpReq.Method = "HEAD";
-            using (HttpWebResponse httpRsp = (HttpWebResponse)httpReq.GetResponse())
+            try
             {
-                String strlwtime = httpRsp.Headers.Get("Last-Modified");
-                DateTime.TryParse(strlwtime, out dWriteTime);
+                using (HttpWebResponse httpRsp = (HttpWebResponse)httpReq.GetResponse())
+                {
+                    String strlwtime = httpRsp.Headers.Get("Last-Modified");
+                    DateTime.TryParse(strlwtime, out dWriteTime);
+                }
+            }
+            catch (WebException)
+            {
             }
             // Only calendar dates are compared, so an exe written the same day as the server file
             // counts as current. If Last-Modified is missing or unparseable, dWriteTime stays

@@ -162,7 +162,8 @@ namespace SportHeaderUI.Tests
         public void TheUpdateCheckAsksTheDownloadHost()
         {
             Db.SignIn();
-            using (var host = new Host(new SportHeaderUI.Menu.MenuC.MenuC()))
+            foreach (Form frame in new Form[] { new SportHeaderUI.Menu.MenuC.MenuC(), new SportHeaderUI.Menu.Studio.MenuC() })
+            using (var host = new Host(frame))
             using (var dialogs = new Dialogs("否"))
             {
                 host.Click("btnDownload");
