@@ -53,10 +53,8 @@ namespace SportHeaderUI.Menu.Default
             {
                 this.picClubLogo.Image = Image.FromFile(@"Resources/DefaultPic.png");
             }
-            else
+            else if (File.Exists(@"Resources/DefaultPic.jpg"))
             {
-                // This load has no existence check. If none of the three files exists, FromFile
-                // throws and the form is not constructed.
                 this.picClubLogo.Image = Image.FromFile(@"Resources/DefaultPic.jpg");
             }
         }

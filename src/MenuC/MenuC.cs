@@ -90,10 +90,8 @@ namespace SportHeaderUI.Menu.MenuC
             {
                 this.picClubLogo.Image = Image.FromFile(@"Resources/DefaultPic.png");
             }
-            else
+            else if (File.Exists(@"Resources/DefaultPic.jpg"))
             {
-                // DefaultPic.jpg is loaded without an existence check. One of the three logo files
-                // must exist, or Image.FromFile throws and the form fails to construct.
                 this.picClubLogo.Image = Image.FromFile(@"Resources/DefaultPic.jpg");
             }
         }

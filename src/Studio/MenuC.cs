@@ -63,9 +63,8 @@ namespace SportHeaderUI.Menu.Studio
             {
                 this.picHeaderText.Image = Image.FromFile("Resources/TitleText.png");
             }
-            // Logo fallback order is Logo.png, then DefaultPic.png, then DefaultPic.jpg. The last
-            // is loaded unchecked, so it must exist when neither png does, or Image.FromFile
-            // throws and the form is not built.
+            // Logo fallback order is Logo.png, then DefaultPic.png, then DefaultPic.jpg; with none
+            // of them the logo stays empty.
             if (File.Exists("Resources/Logo.png"))
             {
                 this.picClubLogo.Image = Image.FromFile("Resources/Logo.png");
@@ -74,7 +73,7 @@ namespace SportHeaderUI.Menu.Studio
             {
                 this.picClubLogo.Image = Image.FromFile("Resources/DefaultPic.png");
             }
-            else
+            else if (File.Exists("Resources/DefaultPic.jpg"))
             {
                 this.picClubLogo.Image = Image.FromFile("Resources/DefaultPic.jpg");
             }

@@ -64,6 +64,26 @@ namespace SportHeaderUI.Tests
         }
 
         [Fact]
+        public void EveryFrameBuildsWhenStartedFromAnotherFolder()
+        {
+            Db.SignIn();
+            string folder = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = System.IO.Path.GetTempPath();
+            try
+            {
+                foreach (Form frame in Frames())
+                using (var host = new Host(frame))
+                {
+                    Assert.Null(Priv.Get<PictureBox>(frame, "picClubLogo").Image);
+                }
+            }
+            finally
+            {
+                Environment.CurrentDirectory = folder;
+            }
+        }
+
+        [Fact]
         public void ALeftButtonReplacesAndDisposesThePage()
         {
             Db.SignIn();
