@@ -662,8 +662,14 @@ namespace SportHeaderUI.Menu.MenuC
             if (!this.isInTimerApproveCount)
             {
                 this.isInTimerApproveCount = true;
-                this.refreshFlash();
-                this.isInTimerApproveCount = false;
+                try
+                {
+                    this.refreshFlash();
+                }
+                finally
+                {
+                    this.isInTimerApproveCount = false;
+                }
             }
         }
 
