@@ -249,9 +249,9 @@ namespace SportHeaderUI.Systems
                 int localeID = GetSystemDefaultLCID();
 
                 //改变短时间格式
-                SetLocaleInfo(localeID, 0x1003, "HH:mm:ss");
+                SetLocaleInfo(localeID, LOCALE_STIME, "HH:mm:ss");
                 //改变短日期格式
-                SetLocaleInfo(localeID, 0x1f, "yyyy-MM-dd");
+                SetLocaleInfo(localeID, LOCALE_SSHORTDATE, "yyyy-MM-dd");
             }
             catch (Exception ex)
             {
