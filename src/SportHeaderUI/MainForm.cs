@@ -48,8 +48,8 @@ namespace SportHeaderUI
                 SportHeaderUI.Menu.Default.MenuB.IsBatRun = true;                                                            
                 InvorkRunBatMain m = new InvorkRunBatMain(ThreadRunBatMain);
                 // BeginInvoke runs the batch on a thread-pool thread; asyncResult is read by
-                // FormClosing to block exit until it completes.
-                asyncResult = m.BeginInvoke(null, m);
+                // FormClosing to block exit until it completes, and EndRunBatMain ends the call.
+                asyncResult = m.BeginInvoke(EndRunBatMain, m);
             }
 
             //更改版本号
@@ -250,19 +250,40 @@ namespace SportHeaderUI
         delegate void InvorkRunBatMain();
 
         /// <summary>
-        /// Runs on a worker thread; it touches only flags, never controls. If RunBatMain throws,
-        /// the flags stay true and exit stays blocked.
+        /// Runs on a worker thread; it touches only flags, never controls. The flags are cleared
+        /// even when RunBatMain throws.
         /// </summary>
         private void ThreadRunBatMain()
         {
             SportClubBLL.Systems.Login l = new SportClubBLL.Systems.Login();
 
-            l.RunBatMain();
+            try
+            {
+                l.RunBatMain();
+            }
+            finally
+            {
+                IsBatRun = false;
+                SportHeaderUI.Menu.Default.MenuA.IsBatRun = false;
+                SportHeaderUI.Menu.Default.MenuA.IsBatRun = false;
+                SportHeaderUI.Menu.Default.MenuB.IsBatRun = false;
+            }
+        }
 
-            IsBatRun = false;
-            SportHeaderUI.Menu.Default.MenuA.IsBatRun = false;
-            SportHeaderUI.Menu.Default.MenuA.IsBatRun = false;
-            SportHeaderUI.Menu.Default.MenuB.IsBatRun = false;
+        /// <summary>
+        /// Ends the batch call; an error of the batch goes to the program's error handler on the
+        /// UI thread.
+        /// </summary>
+        private void EndRunBatMain(IAsyncResult ar)
+        {
+            try
+            {
+                ((InvorkRunBatMain)ar.AsyncState).EndInvoke(ar);
+            }
+            catch (Exception ex)
+            {
+                this.BeginInvoke(new Action<Exception>(Application.OnThreadException), ex);
+            }
         }
     }
 }

@@ -18,7 +18,7 @@ namespace SportHeaderUI
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
-            // Catches only exceptions raised on the UI thread; the batch thread is not covered.
+            // Catches exceptions raised on the UI thread; MainForm hands the batch thread's error to it.
             Application.ThreadException += new ThreadExceptionEventHandler(Application_ThreadException);
 
             Application.Run(new Login());

@@ -37,17 +37,37 @@ namespace SportHeaderUI.Tests
         }
 
         [Fact]
-        public void AFailedBatchLeavesTheSettingsAsTheyWere()
+        public void AFailedBatchLeavesTheSettingsAsTheyWereReleasesTheFlagsAndIsReported()
         {
             Db.SignIn();
             DAOClass.ExecuteNonQuery("ALTER TABLE SystemSetting ADD CONSTRAINT no_release CHECK (SettingCode <> '9999' OR SettingValue > '2100') NOT VALID");
+            var handler = (ThreadExceptionEventHandler)Delegate.CreateDelegate(typeof(ThreadExceptionEventHandler),
+                typeof(MainForm).Assembly.GetType("SportHeaderUI.Program"), "Application_ThreadException", false);
+            Application.ThreadException += handler;
             try
             {
                 Assert.ThrowsAny<Exception>(() => new SportClubBLL.Systems.Login().RunBatMain());
                 Assert.Equal("2000-01-01", Setting("8004"));
+                MenuA.IsBatRun = true;
+                using (var dialogs = new Dialogs())
+                using (var main = new MainForm())
+                {
+                    Assert.NotEqual(IntPtr.Zero, main.Handle);
+                    // Started as MainForm_Load starts it.
+                    var batch = Delegate.CreateDelegate(typeof(MainForm).GetNestedType("InvorkRunBatMain", System.Reflection.BindingFlags.NonPublic), main, "ThreadRunBatMain");
+                    batch.GetType().GetMethod("BeginInvoke").Invoke(batch, new object[] { Delegate.CreateDelegate(typeof(AsyncCallback), main, "EndRunBatMain"), batch });
+                    for (int i = 0; i < 100 && dialogs.Seen.Count == 0; i++)
+                    {
+                        Thread.Sleep(50);
+                        Application.DoEvents();
+                    }
+                    Assert.Contains("no_release", dialogs.All());
+                }
+                Assert.False(MenuA.IsBatRun);
             }
             finally
             {
+                Application.ThreadException -= handler;
                 DAOClass.ExecuteNonQuery("ALTER TABLE SystemSetting DROP CONSTRAINT no_release");
             }
         }
